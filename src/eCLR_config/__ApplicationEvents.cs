@@ -1,0 +1,4 @@
+namespace ProConOS_eCLR{
+  public class __ApplicationEvents{
+  }
+}
