@@ -19,6 +19,12 @@ namespace ProConOS_eCLR{
     public static __StringConstantLayout scl;
   }
 
+  public struct __StringConstantLayout{
+  }
+
+  public class __STD_TSK{
+  }
+
   [RESOURCE]
   public class __STD_RES{
     private static Eclr.Pcos.eclriodrv_pnd30 __eclrIoDrv_PND30;
