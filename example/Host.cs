@@ -5,10 +5,10 @@ using System.Reflection;
 using ProConOS_eCLR;
 
 __STD_RES.__PreInitializeIOs();
-foreach (var t in typeof(__STD_RES).GetRuntimeFields())
-  if (t.IsDefined(typeof(TASK))){
-    t.SetValue(null, Activator.CreateInstance(t.FieldType));
-    Console.WriteLine(t.Name + " started");
+foreach (var task in typeof(__STD_RES).GetRuntimeFields())
+  if (task.IsDefined(typeof(TASK))){
+    task.SetValue(null, Activator.CreateInstance(task.FieldType));
+    Console.WriteLine(task.Name + " started");
   }
-foreach (var n in typeof(ApplicationName).GetFields())
-  Console.WriteLine(n.Name + ": STRING(" + ((IecString80)n.GetValue(null)).s.maximumLength + ")");
+foreach (var name in typeof(ApplicationName).GetFields())
+  Console.WriteLine(name.Name + ": STRING(" + ((IecString80)name.GetValue(null)).s.maximumLength + ")");
